@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace BrotherPrinter
 {
     /// <summary>
-    /// Holds the Brother label settings and prints the three label kinds. Template paths and the
+    /// Holds the Brother label settings and prints the four label kinds. Template paths and the
     /// printer name live in the registry's Brother section, and the three field names live in app
     /// settings.
     /// </summary>
@@ -113,6 +113,46 @@ namespace BrotherPrinter
                 printerstat = "";
             }
             return printerstat;
+        }
+
+        /// <summary>
+        /// This will print a Check In Asset Label, into the objects named by the stored field names
+        /// </summary>
+        public void PrintLabel(int Qty, string Barcode, string Text1, string Text2)
+        {
+            bpac.Document doc;
+
+            try
+            {
+                // Open the label file.
+                doc = new bpac.Document();
+                bool rst = doc.Open(LabelFileName);
+                if (rst)
+                {
+                    doc.GetObject(Barcode1Name).Text = Barcode;
+                    doc.GetObject(Text1Name).Text = Text1;
+                    doc.GetObject(Text2Name).Text = Text2;
+
+                    doc.StartPrint("", bpac.PrintOptionConstants.bpoDefault);
+                    doc.PrintOut(Qty, bpac.PrintOptionConstants.bpoDefault);
+
+                    // Check for print errors
+                    if (doc.ErrorCode != 0)
+                    {
+                        MessageBox.Show("Unable to print Brother Label Error: " + doc.ErrorCode.ToString());
+                    }
+                    doc.EndPrint();
+                    doc.Close();
+                }
+                else
+                {
+                    MessageBox.Show("Unable to open Brother Label Template Error: " + doc.ErrorCode.ToString());
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Unable to open Brother Label Template Error: " + ex.Message);
+            }
         }
 
         /// <summary>
