@@ -23,15 +23,14 @@ namespace BrotherPrinter
             this.brother.LoadSettings();
 
             string xcheckinasset = Common.Utilities.GetTemplatePath("Brother-62x29mm-DK1209-Checkin-Asset.lbx", Common.CommonSettings.AppSettings.UserTemplateFolder);
-            string xinvenprice = Common.Utilities.GetTemplatePath("Brother-62x29mm-DK1209-Inventory-Price", Common.CommonSettings.AppSettings.UserTemplateFolder);
+            string xinvenprice = Common.Utilities.GetTemplatePath("Brother-62x29mm-DK1209-Inventory-Price.lbx", Common.CommonSettings.AppSettings.UserTemplateFolder);
             string xinvensupplier = Common.Utilities.GetTemplatePath("Brother-62x29mm-DK1209-Inventory-Supplier.lbx", Common.CommonSettings.AppSettings.UserTemplateFolder);
-            string xpartspurchased = Common.Utilities.GetTemplatePath("Brother-62x29mm-DK1209-Part-Purchased-For-Customer", Common.CommonSettings.AppSettings.UserTemplateFolder);
-            // The comparison is with string.Empty, so only an empty stored path, not a null one,
-            // picks the template-folder default.
-            txtFilename.Text = Common.CodeUtils.Iif(brother.LabelFileName == string.Empty, xcheckinasset, brother.LabelFileName);
-            txtFilenamePart.Text = Common.CodeUtils.Iif(brother.LabelFileNamePart == string.Empty, xinvenprice, brother.LabelFileNamePart);
-            txtFilenameSupplier.Text = Common.CodeUtils.Iif(brother.LabelFileNameSupplier == string.Empty, xinvensupplier, brother.LabelFileNameSupplier);
-            txtFilenamePartPurchased.Text = Common.CodeUtils.Iif(brother.LabelFileNamePartPurchased == string.Empty, xpartspurchased, brother.LabelFileNamePartPurchased);
+            string xpartspurchased = Common.Utilities.GetTemplatePath("Brother-62x29mm-DK1209-Part-Purchased-For-Customer.lbx", Common.CommonSettings.AppSettings.UserTemplateFolder);
+            // A path that is empty or was never stored (null) picks the template-folder default.
+            txtFilename.Text = Common.CodeUtils.Iif(string.IsNullOrEmpty(brother.LabelFileName), xcheckinasset, brother.LabelFileName);
+            txtFilenamePart.Text = Common.CodeUtils.Iif(string.IsNullOrEmpty(brother.LabelFileNamePart), xinvenprice, brother.LabelFileNamePart);
+            txtFilenameSupplier.Text = Common.CodeUtils.Iif(string.IsNullOrEmpty(brother.LabelFileNameSupplier), xinvensupplier, brother.LabelFileNameSupplier);
+            txtFilenamePartPurchased.Text = Common.CodeUtils.Iif(string.IsNullOrEmpty(brother.LabelFileNamePartPurchased), xpartspurchased, brother.LabelFileNamePartPurchased);
           
             // Text 1 - Computer Make
             // Text 2 - Customer

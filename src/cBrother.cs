@@ -30,14 +30,6 @@ namespace BrotherPrinter
             this.LoadSettings();
         }
 
-        /// <summary>
-        /// Runs when the instance is collected and writes its current field values back to storage.
-        /// </summary>
-        ~cBrother()
-        {
-            this.SaveSettings();
-        }
-
         public void LoadSettings()
         {
             try
