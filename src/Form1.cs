@@ -124,8 +124,12 @@ namespace BrotherPrinter
 
         private void linkLabel6_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // Opens the redistributable download through the shell's default handler.
-            System.Diagnostics.Process.Start("https://downloads.example/brother-redist.zip");
+            // Opens the redistributable download through the shell's default handler. Mono's shell
+            // execute never falls back to xdg-open for an address, so on Unix it is called directly.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start("xdg-open", "https://downloads.example/brother-redist.zip");
+            else
+                System.Diagnostics.Process.Start("https://downloads.example/brother-redist.zip");
         }
     }
 }
