@@ -121,20 +121,27 @@ namespace BrotherPrinter
                 bool rst = doc.Open(LabelFileName);
                 if (rst)
                 {
-                    doc.GetObject(Barcode1Name).Text = Barcode;
-                    doc.GetObject(Text1Name).Text = Text1;
-                    doc.GetObject(Text2Name).Text = Text2;
-
-                    doc.StartPrint("", bpac.PrintOptionConstants.bpoDefault);
-                    doc.PrintOut(Qty, bpac.PrintOptionConstants.bpoDefault);
-
-                    // Check for print errors
-                    if (doc.ErrorCode != 0)
+                    try
                     {
-                        MessageBox.Show("Unable to print Brother Label Error: " + doc.ErrorCode.ToString());
+                        doc.GetObject(Barcode1Name).Text = Barcode;
+                        doc.GetObject(Text1Name).Text = Text1;
+                        doc.GetObject(Text2Name).Text = Text2;
+
+                        doc.StartPrint("", bpac.PrintOptionConstants.bpoDefault);
+                        doc.PrintOut(Qty, bpac.PrintOptionConstants.bpoDefault);
+
+                        // Check for print errors
+                        if (doc.ErrorCode != 0)
+                        {
+                            MessageBox.Show("Unable to print Brother Label Error: " + doc.ErrorCode.ToString());
+                        }
                     }
-                    doc.EndPrint();
-                    doc.Close();
+                    finally
+                    {
+                        // EndPrint and Close also run when filling or printing throws.
+                        doc.EndPrint();
+                        doc.Close();
+                    }
                 }
                 else
                 {
@@ -169,23 +176,30 @@ namespace BrotherPrinter
                 bool rst = doc.Open(sFileSupplier);
                 if (rst)
                 {
-                    doc.GetObject("SUPPLIER").Text = SupplierName;
-                    doc.GetObject("INVOICE").Text = InvoiceNumber;
-                    doc.GetObject("DATE").Text = LastPurchaseDate;
-
-                    // StartPrint opens the job, PrintOut queues Qty copies and EndPrint ends the
-                    // job. EndPrint and Close still run when ErrorCode is nonzero, so the error is
-                    // shown and the job is still finished.
-                    doc.StartPrint("", bpac.PrintOptionConstants.bpoDefault);
-                    doc.PrintOut(Qty, bpac.PrintOptionConstants.bpoDefault);
-                    
-                    // Check for print errors
-                    if (doc.ErrorCode != 0)
+                    try
                     {
-                        MessageBox.Show("Unable to print Brother Label Error: " + doc.ErrorCode.ToString());
+                        doc.GetObject("SUPPLIER").Text = SupplierName;
+                        doc.GetObject("INVOICE").Text = InvoiceNumber;
+                        doc.GetObject("DATE").Text = LastPurchaseDate;
+
+                        // StartPrint opens the job, PrintOut queues Qty copies and EndPrint ends the
+                        // job. EndPrint and Close still run when ErrorCode is nonzero, so the error is
+                        // shown and the job is still finished.
+                        doc.StartPrint("", bpac.PrintOptionConstants.bpoDefault);
+                        doc.PrintOut(Qty, bpac.PrintOptionConstants.bpoDefault);
+                    
+                        // Check for print errors
+                        if (doc.ErrorCode != 0)
+                        {
+                            MessageBox.Show("Unable to print Brother Label Error: " + doc.ErrorCode.ToString());
+                        }
                     }
-                    doc.EndPrint();
-                    doc.Close();
+                    finally
+                    {
+                        // EndPrint and Close also run when filling or printing throws.
+                        doc.EndPrint();
+                        doc.Close();
+                    }
                 }
                 else
                 {
@@ -218,23 +232,30 @@ namespace BrotherPrinter
                 bool rst = doc.Open(sFilePart);
                 if (rst)
                 {
-                    doc.GetObject("DESC").Text = LabelDesc;
-                    doc.GetObject("PRICE").Text = LabelPrice;
-                    doc.GetObject("SKU").Text = LabelSku;
-                    doc.GetObject("BARCODE").Text = LabelBarcode;
-
-                    // Same job order as the supplier label: start, print Qty copies, check
-                    // ErrorCode, end, close.
-                    doc.StartPrint("", bpac.PrintOptionConstants.bpoDefault);
-                    doc.PrintOut(Qty, bpac.PrintOptionConstants.bpoDefault);
-                   
-                    // Check for print errors
-                    if (doc.ErrorCode != 0)
+                    try
                     {
-                        MessageBox.Show("Unable to print Brother Label Error: " + doc.ErrorCode.ToString());
+                        doc.GetObject("DESC").Text = LabelDesc;
+                        doc.GetObject("PRICE").Text = LabelPrice;
+                        doc.GetObject("SKU").Text = LabelSku;
+                        doc.GetObject("BARCODE").Text = LabelBarcode;
+
+                        // Same job order as the supplier label: start, print Qty copies, check
+                        // ErrorCode, end, close.
+                        doc.StartPrint("", bpac.PrintOptionConstants.bpoDefault);
+                        doc.PrintOut(Qty, bpac.PrintOptionConstants.bpoDefault);
+                   
+                        // Check for print errors
+                        if (doc.ErrorCode != 0)
+                        {
+                            MessageBox.Show("Unable to print Brother Label Error: " + doc.ErrorCode.ToString());
+                        }
                     }
-                    doc.EndPrint();
-                    doc.Close();
+                    finally
+                    {
+                        // EndPrint and Close also run when filling or printing throws.
+                        doc.EndPrint();
+                        doc.Close();
+                    }
                 }
                 else
                 {
@@ -262,22 +283,29 @@ namespace BrotherPrinter
                 bool rst = doc.Open(sFilePartPurchased);
                 if (rst)
                 {
-                    doc.GetObject("STORE").Text = Storename;
-                    doc.GetObject("TICKETID").Text = TicketID;
-                    doc.GetObject("MAKEMODEL").Text = MakeModel;
-                    doc.GetObject("NAME").Text = CustomerName;
-                    doc.GetObject("NOTES").Text = Notes;
-                   
-                    doc.StartPrint("", bpac.PrintOptionConstants.bpoDefault);
-                    doc.PrintOut(Qty, bpac.PrintOptionConstants.bpoDefault);
-               
-                    // Check for print errors
-                    if (doc.ErrorCode != 0)
+                    try
                     {
-                        MessageBox.Show("Unable to print Brother Label Error: " + doc.ErrorCode.ToString());
+                        doc.GetObject("STORE").Text = Storename;
+                        doc.GetObject("TICKETID").Text = TicketID;
+                        doc.GetObject("MAKEMODEL").Text = MakeModel;
+                        doc.GetObject("NAME").Text = CustomerName;
+                        doc.GetObject("NOTES").Text = Notes;
+                   
+                        doc.StartPrint("", bpac.PrintOptionConstants.bpoDefault);
+                        doc.PrintOut(Qty, bpac.PrintOptionConstants.bpoDefault);
+               
+                        // Check for print errors
+                        if (doc.ErrorCode != 0)
+                        {
+                            MessageBox.Show("Unable to print Brother Label Error: " + doc.ErrorCode.ToString());
+                        }
                     }
-                    doc.EndPrint();
-                    doc.Close();
+                    finally
+                    {
+                        // EndPrint and Close also run when filling or printing throws.
+                        doc.EndPrint();
+                        doc.Close();
+                    }
                 }
                 else
                 {
