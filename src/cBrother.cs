@@ -326,13 +326,13 @@ namespace BrotherPrinter
         /// The section choice is state held by a static helper. It is switched to the Brother
         /// section for these reads and set back to the application section afterwards.
         /// </summary>
-        public void GetLocalSettings(ref string DymoLabellerName, ref string FileName, 
+        public void GetLocalSettings(ref string LabellerName, ref string FileName, 
                                  ref string FileNamePart, ref string FileNamePartPurchased, ref string FileNameSupplier)
         {
             //Set REGISTRY to Brother Section
             CommonRegistry.staticClass.SetSubkeyBrother();
 
-            DymoLabellerName = CommonRegistry.staticClass.Read("BrotherDefaultPrinter");
+            LabellerName = CommonRegistry.staticClass.Read("BrotherDefaultPrinter");
             FileName = CommonRegistry.staticClass.Read("BrotherLabelFileName");
             FileNamePart = CommonRegistry.staticClass.Read("BrotherLabelFileNamePart");
             FileNamePartPurchased = CommonRegistry.staticClass.Read("BrotherLabelFileNamePartPurchased");
