@@ -163,17 +163,15 @@ namespace BrotherPrinter
         /// <param name="LastPurchaseDate"></param>
         public void PrintSupplierLabel(int Qty, string SupplierName, string InvoiceNumber, string LastPurchaseDate)
         {
-            string sFileSupplier;
             bpac.Document doc;
             //Receiving paper Brother-62x29mm-DK1209-Inventory-Supplier.lbx
 
             try
             {
                 // The supplier template must contain objects named SUPPLIER, INVOICE and DATE.
-                sFileSupplier = LabelFileNameSupplier;
                 // Open the label file.
                 doc = new bpac.Document();
-                bool rst = doc.Open(sFileSupplier);
+                bool rst = doc.Open(LabelFileNameSupplier);
                 if (rst)
                 {
                     try
@@ -217,7 +215,6 @@ namespace BrotherPrinter
 
         public void PrintPartLabel(int Qty, String LabelDesc, String LabelPrice, String LabelSku, String LabelBarcode)
         {
-            string sFilePart;
             bpac.Document doc;
 
             // Inventory-Price.lbx
@@ -226,10 +223,9 @@ namespace BrotherPrinter
             {
                 // The price template must contain DESC, PRICE, SKU and BARCODE objects. The
                 // barcode value is set through Text like the others.
-                sFilePart = LabelFileNamePart;
                 // Open the label file.
                 doc = new bpac.Document();
-                bool rst = doc.Open(sFilePart);
+                bool rst = doc.Open(LabelFileNamePart);
                 if (rst)
                 {
                     try
@@ -269,18 +265,16 @@ namespace BrotherPrinter
         }
         public void PrintPartPurchasedLabel(int Qty, String Storename, String TicketID, String MakeModel, String CustomerName, String Notes)
         {
-            string sFilePartPurchased;
             bpac.Document doc;
 
             try
             {
                 // The purchased-part template must contain STORE, TICKETID, MAKEMODEL, NAME and
                 // NOTES objects.
-                sFilePartPurchased = LabelFileNamePartPurchased;
                 // Open the label file.
                 doc = new bpac.Document();
                
-                bool rst = doc.Open(sFilePartPurchased);
+                bool rst = doc.Open(LabelFileNamePartPurchased);
                 if (rst)
                 {
                     try
